@@ -1,0 +1,68 @@
+using System;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System.Windows.Forms;
+
+namespace WindowsShutdownTimer
+{
+	public partial class Form1 : Form
+	{
+		int x;
+		public Form1()
+		{
+			InitializeComponent();
+		}
+		private void Button1_Click(System.Object sender, System.EventArgs e)
+		{
+			// 900 seconds is 15 minutes; the other preset buttons follow the same rule.
+			Interaction.Shell("shutdown -s -t 900", AppWinStyle.MinimizedFocus);
+		}
+
+		private void Button2_Click(System.Object sender, System.EventArgs e)
+		{
+			Interaction.Shell("shutdown -s -t 1800", AppWinStyle.MinimizedFocus);
+		}
+		private void Button3_Click_1(System.Object sender, System.EventArgs e)
+		{
+			Interaction.Shell("shutdown -s -t 3600", AppWinStyle.MinimizedFocus);
+		}
+
+		private void Button4_Click(System.Object sender, System.EventArgs e)
+		{
+			Interaction.Shell("shutdown -s -t 5400", AppWinStyle.MinimizedFocus);
+		}
+
+		private void Button5_Click(System.Object sender, System.EventArgs e)
+		{
+			Interaction.Shell("shutdown -s -t 2700", AppWinStyle.MinimizedFocus);
+		}
+
+		private void Button6_Click(System.Object sender, System.EventArgs e)
+		{
+			Interaction.Shell("shutdown -s -t 7200", AppWinStyle.MinimizedFocus);
+		}
+
+		private void a_Click_1(System.Object sender, System.EventArgs e)
+		{
+			// -a aborts a pending shutdown started by any of the buttons.
+			Interaction.Shell("shutdown -a", AppWinStyle.MinimizedFocus);
+		}
+
+		private void Button7_Click(System.Object sender, System.EventArgs e)
+		{
+			// Minutes typed in are turned into the seconds that shutdown -t expects, rounded to
+			// whole seconds: 2.5 becomes 150. Non-numeric text such as the "mins as integer"
+			// placeholder throws here, before any shutdown is started.
+			x = Convert.ToInt32(Math.Round(60 * Conversions.ToDouble(TextBox1.Text)));
+			Label3.Text = Conversions.ToString(x);
+			// The command is built from Label3.Text, so the label must hold the seconds just
+			// computed.
+			Interaction.Shell("shutdown -s -t " + Label3.Text, AppWinStyle.MinimizedFocus);
+		}
+
+		private void Button8_Click(System.Object sender, System.EventArgs e)
+		{
+			Application.Exit();
+		}
+	}
+}
