@@ -15,10 +15,14 @@ namespace WindowsShutdownTimer.Tests
 		readonly string log = Path.GetTempFileName();
 		readonly Form1 form = new Form1();
 
-		public Form1Tests()
+		static Form1Tests()
 		{
 			string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
 			Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+		}
+
+		public Form1Tests()
+		{
 			Environment.SetEnvironmentVariable("SHUTDOWN_LOG", log);
 			File.Delete(log);
 			Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
