@@ -7,7 +7,7 @@ namespace WindowsShutdownTimer
 {
 	public partial class Form1 : Form
 	{
-		int x;
+		int seconds;
 		public Form1()
 		{
 			InitializeComponent();
@@ -53,8 +53,8 @@ namespace WindowsShutdownTimer
 			// Minutes typed in are turned into the seconds that shutdown -t expects, rounded to
 			// whole seconds: 2.5 becomes 150. Non-numeric text such as the "mins as integer"
 			// placeholder throws here, before any shutdown is started.
-			x = Convert.ToInt32(Math.Round(60 * Conversions.ToDouble(TextBox1.Text)));
-			Label3.Text = Conversions.ToString(x);
+			seconds = Convert.ToInt32(Math.Round(60 * Conversions.ToDouble(TextBox1.Text)));
+			Label3.Text = Conversions.ToString(seconds);
 			// The command is built from Label3.Text, so the label must hold the seconds just
 			// computed.
 			Interaction.Shell("shutdown -s -t " + Label3.Text, AppWinStyle.MinimizedFocus);
