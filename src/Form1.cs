@@ -54,7 +54,7 @@ namespace WindowsShutdownTimer
 			// whole seconds: 2.5 becomes 150. Non-numeric text such as the "mins as integer"
 			// placeholder throws here, before any shutdown is started.
 			seconds = Convert.ToInt32(Math.Round(60 * Conversions.ToDouble(TextBox1.Text)));
-			Label3.Text = Conversions.ToString(seconds);
+			Label3.Text = seconds.ToString();
 			// The command is built from Label3.Text, so the label must hold the seconds just
 			// computed.
 			Interaction.Shell("shutdown -s -t " + Label3.Text, AppWinStyle.MinimizedFocus);

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 namespace WindowsShutdownTimer
 {
 	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
@@ -82,7 +81,7 @@ namespace WindowsShutdownTimer
 			//Button1
 			//
 			this.Button1.BackgroundImage = (System.Drawing.Image)resources.GetObject("Button1.BackgroundImage");
-			this.Button1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(204));
+			this.Button1.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
 			this.Button1.ForeColor = System.Drawing.Color.Lime;
 			this.Button1.Location = new System.Drawing.Point(46, 49);
 			this.Button1.Name = "Button1";
@@ -94,7 +93,7 @@ namespace WindowsShutdownTimer
 			//Button2
 			//
 			this.Button2.BackgroundImage = (System.Drawing.Image)resources.GetObject("Button2.BackgroundImage");
-			this.Button2.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(204));
+			this.Button2.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
 			this.Button2.ForeColor = System.Drawing.Color.Lime;
 			this.Button2.Location = new System.Drawing.Point(46, 101);
 			this.Button2.Name = "Button2";
@@ -118,7 +117,7 @@ namespace WindowsShutdownTimer
 			//Button3
 			//
 			this.Button3.BackgroundImage = (System.Drawing.Image)resources.GetObject("Button3.BackgroundImage");
-			this.Button3.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(204));
+			this.Button3.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
 			this.Button3.ForeColor = System.Drawing.Color.Lime;
 			this.Button3.Location = new System.Drawing.Point(291, 101);
 			this.Button3.Name = "Button3";
@@ -130,7 +129,7 @@ namespace WindowsShutdownTimer
 			//Button4
 			//
 			this.Button4.BackgroundImage = (System.Drawing.Image)resources.GetObject("Button4.BackgroundImage");
-			this.Button4.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(204));
+			this.Button4.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
 			this.Button4.ForeColor = System.Drawing.Color.Lime;
 			this.Button4.Location = new System.Drawing.Point(105, 143);
 			this.Button4.Name = "Button4";
@@ -142,7 +141,7 @@ namespace WindowsShutdownTimer
 			//Button5
 			//
 			this.Button5.BackgroundImage = (System.Drawing.Image)resources.GetObject("Button5.BackgroundImage");
-			this.Button5.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			this.Button5.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.Button5.ForeColor = System.Drawing.Color.Lime;
 			this.Button5.Location = new System.Drawing.Point(291, 49);
 			this.Button5.Name = "Button5";
@@ -154,7 +153,7 @@ namespace WindowsShutdownTimer
 			//Button6
 			//
 			this.Button6.BackgroundImage = (System.Drawing.Image)resources.GetObject("Button6.BackgroundImage");
-			this.Button6.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(204));
+			this.Button6.Font = new System.Drawing.Font("Cambria", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
 			this.Button6.ForeColor = System.Drawing.Color.Lime;
 			this.Button6.Location = new System.Drawing.Point(237, 144);
 			this.Button6.Name = "Button6";
@@ -176,7 +175,7 @@ namespace WindowsShutdownTimer
 			//Button7
 			//
 			this.Button7.BackgroundImage = (System.Drawing.Image)resources.GetObject("Button7.BackgroundImage");
-			this.Button7.Font = new System.Drawing.Font("Cambria Math", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(204));
+			this.Button7.Font = new System.Drawing.Font("Cambria Math", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
 			this.Button7.ForeColor = System.Drawing.Color.Lime;
 			this.Button7.Location = new System.Drawing.Point(184, 225);
 			this.Button7.Name = "Button7";
@@ -211,7 +210,7 @@ namespace WindowsShutdownTimer
 			//Label2
 			//
 			this.Label2.AutoSize = true;
-			this.Label2.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(204));
+			this.Label2.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
 			this.Label2.ForeColor = System.Drawing.Color.Lime;
 			this.Label2.Location = new System.Drawing.Point(34, 13);
 			this.Label2.Name = "Label2";
