@@ -12,43 +12,43 @@ namespace WindowsShutdownTimer
 		{
 			InitializeComponent();
 		}
-		private void Button1_Click(System.Object sender, System.EventArgs e)
+		private void Button1_Click(object sender, EventArgs e)
 		{
 			// 900 seconds is 15 minutes; the other preset buttons follow the same rule.
 			Interaction.Shell("shutdown -s -t 900", AppWinStyle.MinimizedFocus);
 		}
 
-		private void Button2_Click(System.Object sender, System.EventArgs e)
+		private void Button2_Click(object sender, EventArgs e)
 		{
 			Interaction.Shell("shutdown -s -t 1800", AppWinStyle.MinimizedFocus);
 		}
-		private void Button3_Click_1(System.Object sender, System.EventArgs e)
+		private void Button3_Click_1(object sender, EventArgs e)
 		{
 			Interaction.Shell("shutdown -s -t 3600", AppWinStyle.MinimizedFocus);
 		}
 
-		private void Button4_Click(System.Object sender, System.EventArgs e)
+		private void Button4_Click(object sender, EventArgs e)
 		{
 			Interaction.Shell("shutdown -s -t 5400", AppWinStyle.MinimizedFocus);
 		}
 
-		private void Button5_Click(System.Object sender, System.EventArgs e)
+		private void Button5_Click(object sender, EventArgs e)
 		{
 			Interaction.Shell("shutdown -s -t 2700", AppWinStyle.MinimizedFocus);
 		}
 
-		private void Button6_Click(System.Object sender, System.EventArgs e)
+		private void Button6_Click(object sender, EventArgs e)
 		{
 			Interaction.Shell("shutdown -s -t 7200", AppWinStyle.MinimizedFocus);
 		}
 
-		private void a_Click_1(System.Object sender, System.EventArgs e)
+		private void a_Click_1(object sender, EventArgs e)
 		{
 			// -a aborts a pending shutdown started by any of the buttons.
 			Interaction.Shell("shutdown -a", AppWinStyle.MinimizedFocus);
 		}
 
-		private void Button7_Click(System.Object sender, System.EventArgs e)
+		private void Button7_Click(object sender, EventArgs e)
 		{
 			// Minutes typed in are turned into the seconds that shutdown -t expects, rounded to
 			// whole seconds: 2.5 becomes 150. Non-numeric text such as the "mins as integer"
@@ -60,7 +60,7 @@ namespace WindowsShutdownTimer
 			Interaction.Shell("shutdown -s -t " + Label3.Text, AppWinStyle.MinimizedFocus);
 		}
 
-		private void Button8_Click(System.Object sender, System.EventArgs e)
+		private void Button8_Click(object sender, EventArgs e)
 		{
 			Application.Exit();
 		}
